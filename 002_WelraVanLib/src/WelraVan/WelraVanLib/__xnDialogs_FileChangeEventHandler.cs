@@ -1,0 +1,11 @@
+namespace WelraVan
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    ///   WelraVan.xnDialogs
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __xnDialogs_FileChangeEventHandler(
+        [In] int hDlg);
+}
