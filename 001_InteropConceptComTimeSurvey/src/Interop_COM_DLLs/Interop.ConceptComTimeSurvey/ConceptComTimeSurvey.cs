@@ -103,6 +103,12 @@ namespace ConceptComTimeSurvey
     [ComVisible(false)]
     public delegate void __cptTimeSurveyQty_ChangeRilRightEventHandler();
 
+    [ComEventInterface(typeof(__cptTimeSurveyQty), typeof(__cptTimeSurveyQty_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface __cptTimeSurveyQty_Event
+    {
+        event ConceptComTimeSurvey.__cptTimeSurveyQty_ChangeRilRightEventHandler ChangeRilRight;
+    }
+
     [ComImport, Guid("B3BB13A8-6E1B-4A31-815E-F879548ACF47"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __cptTimeSurveyQty
     {
@@ -198,5 +204,34 @@ namespace ConceptComTimeSurvey
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003000a)]
         void RestoreOriginal();
+    }
+
+    [ComImport, Guid("44F8677E-8D8A-4CCD-B575-02DEC6E79BE1")]
+    public interface cptTimeSurveyErrs : _cptTimeSurveyErrs
+    {
+    }
+
+    [ComImport, Guid("896535D1-F9EA-4E2D-99EE-938AB43DC473")]
+    public interface cptTimeSurveyObj : _cptTimeSurveyObj
+    {
+    }
+
+    [ComImport, Guid("51F050DB-FC63-4F24-852D-6788C3A2766F")]
+    public interface cptTimeSurveyDets : _cptTimeSurveyDets
+    {
+    }
+
+    public enum xn_eTimeSurveyProductionSheets
+    {
+    }
+
+    public enum xn_eWriteAndCheckRollBacks
+    {
+        eRollBackOnError
+    }
+
+    public enum xn_eTimeSurveyModes
+    {
+        eSurveyModeProduction
     }
 }
