@@ -116,12 +116,12 @@ namespace ConceptComTimeSurvey
         void ChangeRilRight();
     }
 
-    [ComImport, TypeLibType((short) 0x10d0), ComConversionLoss, Guid("0DE19E59-D5F7-404E-BFF3-D679348CF82D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden), ComConversionLoss, Guid("0DE19E59-D5F7-404E-BFF3-D679348CF82D")]
     public interface _cptTimeSurvey
     {
         [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)]
         string get_TimeError([In] int lIndex);
-        [DispId(1610809350), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x60030006), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int NewSession([In, MarshalAs(UnmanagedType.BStr)] string sFirm, [In, MarshalAs(UnmanagedType.BStr)] string sUser);
         [DispId(0x60030007), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int NewSurvey([In] int lSessionId, [In, MarshalAs(UnmanagedType.BStr)] string sCause);
@@ -163,14 +163,14 @@ namespace ConceptComTimeSurvey
         string GetTable([In, MarshalAs(UnmanagedType.BStr)] string sTable, [MarshalAs(UnmanagedType.BStr), In] string sFirm, [Optional, Out, In, DefaultParameterValue(true)] ref bool bAddSpaces);
     }
 
-    [ComImport, TypeLibType((short) 0x10d0), Guid("5B488A45-5B9C-43C6-BD54-F8A3D8872147")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden), Guid("5B488A45-5B9C-43C6-BD54-F8A3D8872147")]
     public interface _cptTimeSurveyDet
     {
         [DispId(0x6003000b), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void ResetSurveyID();
     }
 
-    [ComImport, TypeLibType((short) 0x10d0), Guid("51F050DB-FC63-4F24-852D-6788C3A2766F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden), Guid("51F050DB-FC63-4F24-852D-6788C3A2766F")]
     public interface _cptTimeSurveyDets
     {
         [DispId(0x60030005), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -179,14 +179,14 @@ namespace ConceptComTimeSurvey
         void RestoreOriginalQuantities([In] bool bRestoreChildren = true);
     }
 
-    [ComImport, Guid("44F8677E-8D8A-4CCD-B575-02DEC6E79BE1"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("44F8677E-8D8A-4CCD-B575-02DEC6E79BE1"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _cptTimeSurveyErrs : IEnumerable
     {
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4), TypeLibFunc(0x40)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
     }
 
-    [ComImport, TypeLibType((short) 0x10d0), Guid("896535D1-F9EA-4E2D-99EE-938AB43DC473")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden), Guid("896535D1-F9EA-4E2D-99EE-938AB43DC473")]
     public interface _cptTimeSurveyObj
     {
         [DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)]
@@ -199,7 +199,7 @@ namespace ConceptComTimeSurvey
         void ResetSurveyID();
     }
 
-    [ComImport, TypeLibType((short) 0x10d0), Guid("EA8DA460-FAF6-4610-8CA7-956D604D8192")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden), Guid("EA8DA460-FAF6-4610-8CA7-956D604D8192")]
     public interface _cptTimeSurveyQty
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003000a)]
