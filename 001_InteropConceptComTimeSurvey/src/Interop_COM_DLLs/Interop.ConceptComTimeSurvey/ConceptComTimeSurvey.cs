@@ -41,15 +41,12 @@ namespace ConceptComTimeSurvey
         {
             lock (this)
             {
-                ConceptComTimeSurvey.__cptTimeSurveyQty_SinkHelper helper;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
-                helper = new ConceptComTimeSurvey.__cptTimeSurveyQty_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                ConceptComTimeSurvey.__cptTimeSurveyQty_SinkHelper helper = new ConceptComTimeSurvey.__cptTimeSurveyQty_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ChangeRilRightDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -57,12 +54,10 @@ namespace ConceptComTimeSurvey
 
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
             Guid riid = new Guid(new byte[] { 
                 0xa8, 0x13, 0xbb, 0xb3, 0x1b, 0x6e, 0x31, 0x4a, 0x81, 0x5e, 0xf8, 0x79, 0x54, 0x8a, 0xcf, 0x47
              });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) ppCP;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

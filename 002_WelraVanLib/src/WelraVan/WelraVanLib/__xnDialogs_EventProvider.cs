@@ -16,11 +16,9 @@ namespace WelraVan
         private void Init()
         {
             Guid g = new Guid("{7DB20B63-6607-4bfd-9C15-A2AA8D91F39C}");
-            IConnectionPoint cp = null;
             m_ConnectionPointContainer.FindConnectionPoint(
                 ref g,
-                out cp);
-            m_ConnectionPoint = cp;
+                out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -33,10 +31,8 @@ namespace WelraVan
                 if (m_ConnectionPoint == null) this.Init();
                 __xnDialogs_SinkHelper helper =
                     new __xnDialogs_SinkHelper();
-                int cookie;
                 m_ConnectionPoint.Advise(helper,
-                    out cookie);
-                helper.m_dwCookie = cookie;
+                    out helper.m_dwCookie);
                 helper.m_WMCommandDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -83,10 +79,8 @@ namespace WelraVan
                 if (m_ConnectionPoint == null) this.Init();
                 __xnDialogs_SinkHelper helper =
                     new __xnDialogs_SinkHelper();
-                int cookie;
                 m_ConnectionPoint.Advise(helper,
-                    out cookie);
-                helper.m_dwCookie = cookie;
+                    out helper.m_dwCookie);
                 helper.m_InitDialogDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -133,10 +127,8 @@ namespace WelraVan
                 if (m_ConnectionPoint == null) this.Init();
                 __xnDialogs_SinkHelper helper =
                     new __xnDialogs_SinkHelper();
-                int cookie;
                 m_ConnectionPoint.Advise(helper,
-                    out cookie);
-                helper.m_dwCookie = cookie;
+                    out helper.m_dwCookie);
                 helper.m_FileChangeDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -183,10 +175,8 @@ namespace WelraVan
                 if (m_ConnectionPoint == null) this.Init();
                 __xnDialogs_SinkHelper helper =
                     new __xnDialogs_SinkHelper();
-                int cookie;
                 m_ConnectionPoint.Advise(helper,
-                    out cookie);
-                helper.m_dwCookie = cookie;
+                    out helper.m_dwCookie);
                 helper.m_FolderChangeDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -233,10 +223,8 @@ namespace WelraVan
                 if (m_ConnectionPoint == null) this.Init();
                 __xnDialogs_SinkHelper helper =
                     new __xnDialogs_SinkHelper();
-                int cookie;
                 m_ConnectionPoint.Advise(helper,
-                    out cookie);
-                helper.m_dwCookie = cookie;
+                    out helper.m_dwCookie);
                 helper.m_DialogOKDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -283,10 +271,8 @@ namespace WelraVan
                 if (m_ConnectionPoint == null) this.Init();
                 __xnDialogs_SinkHelper helper =
                     new __xnDialogs_SinkHelper();
-                int cookie;
                 m_ConnectionPoint.Advise(helper,
-                    out cookie);
-                helper.m_dwCookie = cookie;
+                    out helper.m_dwCookie);
                 helper.m_TypeChangeDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -333,10 +319,8 @@ namespace WelraVan
                 if (m_ConnectionPoint == null) this.Init();
                 __xnDialogs_SinkHelper helper =
                     new __xnDialogs_SinkHelper();
-                int cookie;
                 m_ConnectionPoint.Advise(helper,
-                    out cookie);
-                helper.m_dwCookie = cookie;
+                    out helper.m_dwCookie);
                 helper.m_DialogCloseDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }

@@ -16,11 +16,9 @@ namespace WelraVan
         private void Init()
         {
             Guid g = new Guid("{CD80446E-43BF-4D1A-ABE8-9E80F592E929}");
-            IConnectionPoint cp = null;
             m_ConnectionPointContainer.FindConnectionPoint(
                 ref g,
-                out cp);
-            m_ConnectionPoint = cp;
+                out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -33,10 +31,8 @@ namespace WelraVan
                 if (m_ConnectionPoint == null) this.Init();
                 __xnTimer_SinkHelper helper =
                     new __xnTimer_SinkHelper();
-                int cookie;
                 m_ConnectionPoint.Advise(helper,
-                    out cookie);
-                helper.m_dwCookie = cookie;
+                    out helper.m_dwCookie);
                 helper.m_OnTimerDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
