@@ -54,9 +54,7 @@ namespace ConceptComTimeSurvey
 
         private void Init()
         {
-            Guid riid = new Guid(new byte[] { 
-                0xa8, 0x13, 0xbb, 0xb3, 0x1b, 0x6e, 0x31, 0x4a, 0x81, 0x5e, 0xf8, 0x79, 0x54, 0x8a, 0xcf, 0x47
-             });
+            Guid riid = typeof(ConceptComTimeSurvey.__cptTimeSurveyQty).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }

@@ -15,7 +15,7 @@ namespace WelraVan
     {
         private void Init()
         {
-            Guid g = new Guid("{7DB20B63-6607-4bfd-9C15-A2AA8D91F39C}");
+            Guid g = typeof(__xnDialogs).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(
                 ref g,
                 out m_ConnectionPoint);

@@ -15,7 +15,7 @@ namespace WelraVan
     {
         private void Init()
         {
-            Guid g = new Guid("{CD80446E-43BF-4D1A-ABE8-9E80F592E929}");
+            Guid g = typeof(__xnTimer).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(
                 ref g,
                 out m_ConnectionPoint);
